@@ -119,12 +119,12 @@ namespace DXFLibrary
 				// A new array is built on each call, so callers can change the result without
 				// touching the shared table. For example, index 2 reads positions 6, 7 and 8 and
 				// gives [255, 255, 0].
-				int[] args = new int[3];
+				int[] rgb = new int[3];
 				// Sets values
-				args[0] = colordata[3 * Index + 0];
-				args[1] = colordata[3 * Index + 1];
-				args[2] = colordata[3 * Index + 2];
-				return args;
+				rgb[0] = colordata[3 * Index + 0];
+				rgb[1] = colordata[3 * Index + 1];
+				rgb[2] = colordata[3 * Index + 2];
+				return rgb;
 			}
 			catch
 			{
